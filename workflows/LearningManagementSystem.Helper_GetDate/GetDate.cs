@@ -1,0 +1,4 @@
+namespace LearningManagementSystem.Helper {
+public class GetDate : System.Activities.Activity {
+}
+}

@@ -1,0 +1,4 @@
+namespace LearningManagementSystem.Helper {
+public class ListAssets : System.Activities.Activity {
+}
+}

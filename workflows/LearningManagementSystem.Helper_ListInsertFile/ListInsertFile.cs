@@ -1,0 +1,4 @@
+namespace LearningManagementSystem.Helper {
+public class ListInsertFile : System.Activities.Activity {
+}
+}

@@ -1,0 +1,4 @@
+namespace LearningManagementSystem.Helper {
+public class ListLatestUpdated : System.Activities.Activity {
+}
+}

@@ -1,0 +1,4 @@
+namespace LearningManagementSystem.Report {
+public class Report1 : System.Activities.Activity {
+}
+}

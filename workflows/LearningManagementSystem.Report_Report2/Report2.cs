@@ -1,0 +1,4 @@
+namespace LearningManagementSystem.Report {
+public class Report2 : System.Activities.Activity {
+}
+}

@@ -1,0 +1,4 @@
+namespace LearningManagementSystem.Report {
+public class Report3 : System.Activities.Activity {
+}
+}

@@ -1,0 +1,4 @@
+namespace LearningManagementSystem.Report {
+public class Report4 : System.Activities.Activity {
+}
+}

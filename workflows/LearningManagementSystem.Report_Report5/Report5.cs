@@ -1,0 +1,4 @@
+namespace LearningManagementSystem.Report {
+public class Report5 : System.Activities.Activity {
+}
+}

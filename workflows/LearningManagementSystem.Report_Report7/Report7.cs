@@ -1,0 +1,4 @@
+namespace LearningManagementSystem.Report {
+public class Report7 : System.Activities.Activity {
+}
+}

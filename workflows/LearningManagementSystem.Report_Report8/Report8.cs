@@ -1,0 +1,4 @@
+namespace LearningManagementSystem.Report {
+public class Report8 : System.Activities.Activity {
+}
+}

@@ -1,0 +1,4 @@
+namespace LearningManagementSystem.tmp {
+public class test : System.Activities.Activity {
+}
+}

@@ -1,0 +1,4 @@
+namespace LearningManagementSystem {
+public class Download : System.Activities.Activity {
+}
+}

@@ -1,0 +1,4 @@
+namespace LearningManagementSystem {
+public class Insert : System.Activities.Activity {
+}
+}

@@ -1,0 +1,4 @@
+namespace LearningManagementSystem {
+public class Startup : System.Activities.Activity {
+}
+}
